@@ -1,5 +1,589 @@
 namespace TalnoRa.JTMsgWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.139130.net", ConfigurationName="JTMsgWebService.WebServiceSoap")]
+    public interface WebServiceSoap {
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/GetMOMessage", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.GetMOMessageResponse GetMOMessage(TalnoRa.JTMsgWebService.GetMOMessageRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/GetBusinessType", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.GetBusinessTypeResponse GetBusinessType(TalnoRa.JTMsgWebService.GetBusinessTypeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/GetAccountInfo", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.GetAccountInfoResponse GetAccountInfo(TalnoRa.JTMsgWebService.GetAccountInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/ModifyPassword", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.ModifyPasswordResponse ModifyPassword(TalnoRa.JTMsgWebService.ModifyPasswordRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/Post", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.PostResponse Post(TalnoRa.JTMsgWebService.PostRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/PostSingle", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.PostSingleResponse PostSingle(TalnoRa.JTMsgWebService.PostSingleRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/PostMass", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.PostMassResponse PostMass(TalnoRa.JTMsgWebService.PostMassRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/PostGroup", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.PostGroupResponse PostGroup(TalnoRa.JTMsgWebService.PostGroupRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/GetResponse", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.GetResponseResponse GetResponse(TalnoRa.JTMsgWebService.GetResponseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/GetReport", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.GetReportResponse GetReport(TalnoRa.JTMsgWebService.GetReportRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/FindResponse", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.FindResponseResponse FindResponse(TalnoRa.JTMsgWebService.FindResponseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/FindReport", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.FindReportResponse FindReport(TalnoRa.JTMsgWebService.FindReportRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.139130.net/SetMedias", ReplyAction="*")]
+        TalnoRa.JTMsgWebService.SetMediasResponse SetMedias(TalnoRa.JTMsgWebService.SetMediasRequest request);
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetMOMessageRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMOMessage", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.GetMOMessageRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetMOMessageRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int pagesize;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetMOMessageResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetMOMessageResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.GetMOMessageResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetMOMessageResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public TalnoRa.JTMsgWebService.MOMsg[] GetMOMessageResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetBusinessTypeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetBusinessType", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.GetBusinessTypeRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetBusinessTypeRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetBusinessTypeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetBusinessTypeResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.GetBusinessTypeResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetBusinessTypeResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public TalnoRa.JTMsgWebService.BusinessType[] GetBusinessTypeResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetAccountInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccountInfo", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.GetAccountInfoRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetAccountInfoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class GetAccountInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccountInfoResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.GetAccountInfoResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetAccountInfoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public TalnoRa.JTMsgWebService.AccountInfo GetAccountInfoResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ModifyPasswordRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ModifyPassword", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.ModifyPasswordRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class ModifyPasswordRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string old_password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string new_password;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class ModifyPasswordResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ModifyPasswordResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.ModifyPasswordResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class ModifyPasswordResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int ModifyPasswordResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class PostRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Post", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.PostRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class PostRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public TalnoRa.JTMsgWebService.MTPacks mtpack;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class PostResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PostResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.PostResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class PostResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public TalnoRa.JTMsgWebService.GsmsResponse PostResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class PostSingleRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PostSingle", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.PostSingleRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class PostSingleRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string mobile;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string content;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string subid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string orgCode;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public int msgFmt;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class PostSingleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PostSingleResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.PostSingleResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class PostSingleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int PostSingleResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class PostMassRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PostMass", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.PostMassRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class PostMassRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public TalnoRa.JTMsgWebService.ArrayOfString mobiles;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string content;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string subid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string orgCode;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public int msgFmt;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class PostMassResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PostMassResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.PostMassResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class PostMassResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int PostMassResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class PostGroupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PostGroup", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.PostGroupRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class PostGroupRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public TalnoRa.JTMsgWebService.MessageData[] mssages;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string subid;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class PostGroupResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PostGroupResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.PostGroupResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class PostGroupResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int PostGroupResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetResponseRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int PageSize;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetResponseResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public TalnoRa.JTMsgWebService.MTResponse[] GetResponseResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetReportRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int PageSize;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class GetReportResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public TalnoRa.JTMsgWebService.MTReport[] GetReportResult;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class FindResponseRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string batchid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string mobile;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public int pageindex;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public int flag;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class FindResponseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindResponseResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.FindResponseResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class FindReportRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindReport", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.FindReportRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class FindReportRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string batchid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string mobile;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public int pageindex;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public int flag;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class SetMediasRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetMedias", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.SetMediasRequestBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.139130.net")]
+    public class SetMediasRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string fullPath;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class SetMediasResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetMediasResponse", Namespace="http://www.139130.net", Order=0)]
+        public TalnoRa.JTMsgWebService.SetMediasResponseBody Body;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -279,4 +279,44 @@ namespace TalnoRa.JTMsgWebService
 	public class ArrayOfString : List<string>
 	{
 	}
+	[DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="MOMsg", Namespace="http://www.139130.net")]
+	[Serializable]
+	public class MOMsg
+	{
+	}
+	[DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="BusinessType", Namespace="http://www.139130.net")]
+	[Serializable]
+	public class BusinessType
+	{
+	}
+	[DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="GsmsResponse", Namespace="http://www.139130.net")]
+	[Serializable]
+	public class GsmsResponse
+	{
+	}
+	[DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="MTPacks", Namespace="http://www.139130.net")]
+	[Serializable]
+	public class MTPacks
+	{
+	}
+	[DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="MessageData", Namespace="http://www.139130.net")]
+	[Serializable]
+	public class MessageData
+	{
+	}
+	[DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="MTResponse", Namespace="http://www.139130.net")]
+	[Serializable]
+	public class MTResponse
+	{
+	}
+	[DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="MTReport", Namespace="http://www.139130.net")]
+	[Serializable]
+	public class MTReport
+	{
+	}
+	[DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="MediaItems", Namespace="http://www.139130.net")]
+	[Serializable]
+	public class MediaItems
+	{
+	}
 }
