@@ -73,9 +73,14 @@ public class GatewaySenderTests : IClassFixture<GatewayFixture>
     [Fact]
     public void UrlGetAndUrlPostDeliverTheExactText()
     {
-        Assert.True(Get("secret").send(Phone, Text + " GET", out _msg), _msg);
+        // Encode read back and restored, as saved settings are.
+        var get = Get("secret");
+        get.Encode = get.Encode;
+        Assert.True(get.send(Phone, Text + " GET", out _msg), _msg);
         Assert.True(_gateway.Got(Phone, Text + " GET"));
-        Assert.True(Post("secret").send(Phone, Text + " POST", out _msg), _msg);
+        var post = Post("secret");
+        post.Encode = post.Encode;
+        Assert.True(post.send(Phone, Text + " POST", out _msg), _msg);
         Assert.True(_gateway.Got(Phone, Text + " POST"));
     }
 

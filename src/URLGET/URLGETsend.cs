@@ -40,7 +40,7 @@ namespace TalnoRa.URLGET
             }
             get
             {
-                return this._encoding.ToString();
+                return this._encoding.WebName;
             }
         }
         private System.Text.Encoding _encoding = System.Text.Encoding.Default;
@@ -63,19 +63,21 @@ namespace TalnoRa.URLGET
                 System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
                 request.Method = "GET";
                 request.ContentType = "text/html;charset=" + this._encoding.WebName;
-                System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
-                System.IO.Stream myResponseStream = response.GetResponseStream();
-                // The reply is always read as UTF-8 whatever Encode is set to, so SuccessStr must
-                // match the UTF-8 decoding.
-                System.IO.StreamReader myStreamReader = new System.IO.StreamReader(myResponseStream, System.Text.Encoding.GetEncoding("utf-8"));
-                string retString = myStreamReader.ReadToEnd();
-                myStreamReader.Close();
-                myResponseStream.Close();
-                // Exact, case-sensitive match: trailing whitespace or a newline in the reply
-                // counts as failure and is returned in msg.
-                if (retString == this.SuccessStr) return true;
-                msg = retString;
-                return false;
+                using (System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse())
+                {
+                    System.IO.Stream myResponseStream = response.GetResponseStream();
+                    // The reply is always read as UTF-8 whatever Encode is set to, so SuccessStr must
+                    // match the UTF-8 decoding.
+                    System.IO.StreamReader myStreamReader = new System.IO.StreamReader(myResponseStream, System.Text.Encoding.GetEncoding("utf-8"));
+                    string retString = myStreamReader.ReadToEnd();
+                    myStreamReader.Close();
+                    myResponseStream.Close();
+                    // Exact, case-sensitive match: trailing whitespace or a newline in the reply
+                    // counts as failure and is returned in msg.
+                    if (retString == this.SuccessStr) return true;
+                    msg = retString;
+                    return false;
+                }
             }
             catch (System.Exception ex)
             {

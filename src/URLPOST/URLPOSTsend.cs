@@ -41,7 +41,7 @@ namespace TalnoRa.URLPOST
             }
             get
             {
-                return this._encoding.ToString();
+                return this._encoding.WebName;
             }
         }
         private System.Text.Encoding _encoding = System.Text.Encoding.Default;
@@ -78,20 +78,24 @@ namespace TalnoRa.URLPOST
                 request.ContentLength = (long)postBytes.Length;
 
                 /* 得到请求流 */
-                System.IO.Stream requestStream = request.GetRequestStream();
+                using (System.IO.Stream requestStream = request.GetRequestStream())
+                {
+                    /* 向请求流写入数据 */
+                    requestStream.Write(postBytes, 0, postBytes.Length);
 
-                /* 向请求流写入数据 */
-                requestStream.Write(postBytes, 0, postBytes.Length);
-
-                /* 关闭请求流 */
-                requestStream.Close();
+                    /* 关闭请求流 */
+                    requestStream.Close();
+                }
 
                 /* 得到响应 */
-                System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
-                // Unlike the GET sender, the reply is decoded with the chosen encoding.
-                System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream(), this._encoding);
-                string responseString = reader.ReadToEnd();
-                reader.Close();
+                string responseString;
+                using (System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse())
+                {
+                    // Unlike the GET sender, the reply is decoded with the chosen encoding.
+                    System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream(), this._encoding);
+                    responseString = reader.ReadToEnd();
+                    reader.Close();
+                }
                 // A null SuccessStr makes IndexOf throw and the send reports failure; an empty one
                 // matches every reply.
                 if (responseString.IndexOf(this.SuccessStr) >= 0)
