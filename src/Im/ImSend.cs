@@ -75,9 +75,10 @@ namespace TalnoRa.Im
                 errNo = apiClient.sendSM(phone, content, 0);
                 if (errNo != 0)
                 {
+                    errNo = Math.Abs(errNo);
                     string[] stringArr = {"初始化成功","连接数据库出错","数据库关闭失败","数据库插入错误","数据库删除错误","数据库查询错误","参数错误","API标识非法","消息内容太长","没有初始化或初始化失败","API接口处于暂停（失效）状态","短信网关未连接"};
-                    // Codes from 1 to 11 read from this table. Codes of 12 and above get the
-                    // generic text with the number.
+                    // Codes from 1 to 11 read from this table, by absolute value as for init. Codes
+                    // of 12 and above get the generic text with the number.
                     if (errNo < stringArr.Length)
                     {
                         msg = stringArr[errNo];

@@ -55,6 +55,7 @@ namespace TalnoRa.JTMSG
                 msg = "手机号码有误";
                 return false;
             }
+            JTMsgWebService.WebServiceSoapClient client = null;
             try
             {
                 int mf = 8;
@@ -64,8 +65,9 @@ namespace TalnoRa.JTMSG
                 {
                     mf = 8;
                 }
-                var client = new JTMsgWebService.WebServiceSoapClient();
+                client = new JTMsgWebService.WebServiceSoapClient();
                 var r = client.PostSingle(Account, PassWord, mphone, content, subId, orgCode, mf);
+                client.Close();
                 // msg is always filled, and holds "成功" on success. Use the return value, not msg,
                 // to test for success.
                 msg = MsgResponeType(r);
@@ -73,6 +75,7 @@ namespace TalnoRa.JTMSG
             }
             catch (Exception e)
             {
+                if (client != null) client.Abort();
                 msg = e.Message;
                 return false;
             }
