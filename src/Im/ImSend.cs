@@ -59,8 +59,6 @@ namespace TalnoRa.Im
                 errNo = Math.Abs(errNo);
                 if (errNo != 0)
                 {
-                    errNo = Math.Abs(errNo);
-
                     string[] stringInitArr = { "成功", "连接失败", "用户名或密码错误", "密码错误", "接口编码不存在" };
                     if (errNo < stringInitArr.Length)
                     {

@@ -1,4 +1,3 @@
-using System.Xml.Serialization;
 namespace TalnoRa.URLGET
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using System.Xml.Serialization;
 namespace TalnoRa.URLPOST
 {
     /// <summary>
@@ -75,7 +74,7 @@ namespace TalnoRa.URLPOST
                 request.ContentType = "application/x-www-form-urlencoded";
 
                 /* 设置POST提交数据长度 */
-                request.ContentLength = (long)postBytes.Length;
+                request.ContentLength = postBytes.Length;
 
                 /* 得到请求流 */
                 using (System.IO.Stream requestStream = request.GetRequestStream())
